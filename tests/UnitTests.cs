@@ -10,4 +10,10 @@ public class Tray_MacTests
     {
         Assert.Equal(new[] { "Chat", "Note" }, Enum.GetNames<MessageMode>());
     }
+
+    [Fact]
+    public void AssemblyCarriesItsVersion()
+    {
+        Assert.Equal(new Version(AssemblyVersionInformation.AssemblyVersion), typeof(MessageMode).Assembly.GetName().Version);
+    }
 }
